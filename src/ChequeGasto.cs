@@ -317,10 +317,9 @@ namespace Evlatia.Entities
             _sello = GetString(reader, "Sello");
             _numeroCertificado = GetString(reader, "NumeroCertificado");
             _cadenaCDA = GetString(reader, "CadenaCDA");
-            // Status is read from the lowercase cvestatus column through Entidad.GetStatus with
-            // Activo as the fallback, unlike the other entities that use StatusHelper with
-            // CveStatus.
-            _status = Entidad.GetStatus(reader, "cvestatus", Status.Activo);
+            // Status is read from the CveStatus column through StatusHelper, like the other
+            // entities; a NULL gives Activo.
+            _status = StatusHelper.FromReader(reader, "CveStatus");
         }
 
     } // ChequeGasto

@@ -17,7 +17,7 @@ namespace Evlatia.Entities
         Status _status;
 
         /// <summary>
-        /// A new share starts with zero ids and amount and is ACTIVO.
+        /// A new share starts with zero ids and amount and is Activo.
         /// </summary>
         public Prorrateo()
         {
@@ -25,7 +25,7 @@ namespace Evlatia.Entities
             _idConcepto   = 0;
             _idSucursal   = 0;
             _importe      = 0;
-            _status       = Status.ACTIVO;
+            _status       = Status.Activo;
         }
 
         /// <summary>
