@@ -314,6 +314,8 @@ namespace Evlatia.Entities
             _cuentaDestino = GetString(reader, "CuentaDestino");
             _rfcOrigen = GetString(reader, "RFCOrigen");
             _rfcDestino = GetString(reader, "RFCDestino");
+            // Spei is a bit column: any non-zero value marks an electronic transfer, a NULL a cheque.
+            _spei = GetUInt(reader, "Spei") != 0;
             _sello = GetString(reader, "Sello");
             _numeroCertificado = GetString(reader, "NumeroCertificado");
             _cadenaCDA = GetString(reader, "CadenaCDA");

@@ -69,15 +69,15 @@ namespace Evlatia.Entities.Tests
         [Fact]
         public void ChequesGastoReadTransferAndStatus()
         {
-            ChequesGasto cheques = new ChequesGasto(Rows.Reader(Base + "IdDevolucion IdBanco IdBancoDestino Fecha Folio Banco BancoDestino Cuenta CuentaDestino RFCOrigen RFCDestino Sello NumeroCertificado CadenaCDA CveStatus",
-                new object[] { 1, 7, Day, 5, 2, 3, Day, "F-88", "Banco A", "Banco B", "111", "222", "AAA010101AAA", "BBB010101BBB", "sello", "0001", "||cda||", "I" },
+            ChequesGasto cheques = new ChequesGasto(Rows.Reader(Base + "IdDevolucion IdBanco IdBancoDestino Fecha Folio Banco BancoDestino Cuenta CuentaDestino RFCOrigen RFCDestino Spei Sello NumeroCertificado CadenaCDA CveStatus",
+                new object[] { 1, 7, Day, 5, 2, 3, Day, "F-88", "Banco A", "Banco B", "111", "222", "AAA010101AAA", "BBB010101BBB", true, "sello", "0001", "||cda||", "I" },
                 new object[] { 2 }));
 
             ChequeGasto full = cheques[0];
             Assert.Equal((5u, 2u, 3u, Day), (full.IdDevolucion, full.IdBanco, full.IdBancoDestino, full.Fecha));
             Assert.Equal(("F-88", "Banco B", "222", "BBB010101BBB", "||cda||"), (full.Folio, full.BancoDestino, full.CuentaDestino, full.RFCDestino, full.CadenaCDA));
-            Assert.Equal(Status.Inactivo, full.Status);
-            Assert.Equal((string.Empty, DateTime.MinValue, Status.Activo), (cheques[1].Folio, cheques[1].Fecha, cheques[1].Status));
+            Assert.Equal((true, Status.Inactivo), (full.Spei, full.Status));
+            Assert.Equal((string.Empty, DateTime.MinValue, false, Status.Activo), (cheques[1].Folio, cheques[1].Fecha, cheques[1].Spei, cheques[1].Status));
         }
 
         [Fact]
