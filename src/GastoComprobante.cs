@@ -36,7 +36,7 @@ namespace Evlatia.Entities
         /// Nombre and Importe are extra columns that the query must supply next to the expense
         /// request columns.
         /// </summary>
-        private string _nombre_;
+        private string _nombre;
         private decimal _importe;
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Evlatia.Entities
             _status = StatusGasto.CAPTURA;
             _proceso = ProcesoGasto.SOLICITUD;
             _clasificacion = ClasificacionGasto.GASTOS_GENERAL;
-            _nombre_ = string.Empty;
+            _nombre = string.Empty;
             _importe = 0;
         }
 
@@ -297,10 +297,10 @@ namespace Evlatia.Entities
         /// </summary>
         public string Nombre
         {
-            get { return _nombre_; }
+            get { return _nombre; }
             set
             {
-                _nombre_ = value;
+                _nombre = value;
             }
         }
 
@@ -345,7 +345,7 @@ namespace Evlatia.Entities
 
             // The Nombre and Importe columns are read as they stand, and Importe is not derived
             // from Recibido or Diferencia.
-            _nombre_ = GetString(reader, "Nombre");
+            _nombre = GetString(reader, "Nombre");
             _importe = GetDecimal(reader, "Importe");
 
         }
